@@ -422,6 +422,12 @@ namespace telviTra.Forms {
 		}
 
 		private void AddOption_List_Box_Scroll(object sender, ScrollEventArgs e) {
+			// The grid also scrolls when it is laid out, before it has rows and the selector has
+			// groups; there is no group to select then.
+			if (AddOption_List_Box.RowCount == 0) {
+				return;
+			}
+
 			// The group is the first visible row divided by the entries per group. With 512 per
 			// group, row 1100 selects group 2.
 			Item_Group_Selector_Box.SelectedIndex = AddOption_List_Box.FirstDisplayedScrollingRowIndex / ItemManager.MAX_ITEM_INDEX_512;

@@ -735,6 +735,11 @@ namespace telviTra.Forms
 
         private void SetType_List_Box_Scroll(object sender, ScrollEventArgs e)
         {
+            // The grid also scrolls when it is laid out, before it has rows and the selector has
+            // groups; there is no group to select then.
+            if (SetType_List_Box.RowCount == 0)
+                return;
+
             // Setting SelectedIndex here raises SelectedIndexChanged. The equality check in that
             // handler is what keeps it from snapping the view back to the first row of the group.
             Item_Group_Selector_Box.SelectedIndex = SetType_List_Box.FirstDisplayedScrollingRowIndex / ItemManager.MAX_ITEM_INDEX_512;
@@ -813,7 +818,7 @@ namespace telviTra.Forms
                 // reader's catch turns that into a failed load. Because the old dictionary is
                 // replaced rather than cleared, SetOption_Box keeps its previous binding until a
                 // load succeeds.
-                ItemManager.m_ItemSetOption = new Dictionary<int, string> { { 0, "No ancient" } };
+                SetTypeManager.m_ItemSetOption = new Dictionary<int, string> { { 0, "No ancient" } };
 
                 switch (extension)
                 {
@@ -887,7 +892,7 @@ namespace telviTra.Forms
                 {
                     // The combo is rebound only on success, so it never shows a half-read
                     // dictionary.
-                    SetOption_Box.DataSource = new BindingSource(ItemManager.m_ItemSetOption, null);
+                    SetOption_Box.DataSource = new BindingSource(SetTypeManager.m_ItemSetOption, null);
                     SetOption_Box.DisplayMember = "Value";
                     SetOption_Box.ValueMember = "Key";
 
@@ -923,7 +928,7 @@ namespace telviTra.Forms
                     // including the seeded 0.
                     int index = m_Message.GetNumber();
                     string name = m_Message.GetAsString();
-                    ItemManager.m_ItemSetOption.Add(index, name);
+                    SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     // The option values below are read only to move past them. Each count must
                     // match the file layout exactly, or every later record is read from the wrong
@@ -990,7 +995,7 @@ namespace telviTra.Forms
 
                     int index = m_Message.GetNumber();
                     string name = m_Message.GetAsString();
-                    ItemManager.m_ItemSetOption.Add(index, name);
+                    SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_OPTION_TABLE; i2++)
                     {
@@ -1053,7 +1058,7 @@ namespace telviTra.Forms
 
                     int index = m_Message.GetNumber();
                     string name = m_Message.GetAsString();
-                    ItemManager.m_ItemSetOption.Add(index, name);
+                    SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_OPTION_TABLE; i2++)
                     {
@@ -1118,7 +1123,7 @@ namespace telviTra.Forms
 
                     int index = m_Message.GetNumber();
                     string name = m_Message.GetAsString();
-                    ItemManager.m_ItemSetOption.Add(index, name);
+                    SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_OPTION_TABLE; i2++)
                     {
@@ -1178,7 +1183,7 @@ namespace telviTra.Forms
                     // A non-empty record 0 collides with the seeded key 0.
                     if (temp != string.Empty)
                     {
-                        ItemManager.m_ItemSetOption.Add(i, temp);
+                        SetTypeManager.m_ItemSetOption.Add(i, temp);
                     }
                 }
 
@@ -1217,7 +1222,7 @@ namespace telviTra.Forms
 
                     if (temp != string.Empty)
                     {
-                        ItemManager.m_ItemSetOption.Add(i, temp);
+                        SetTypeManager.m_ItemSetOption.Add(i, temp);
                     }
                 }
 
@@ -1252,7 +1257,7 @@ namespace telviTra.Forms
 
                     if (temp != string.Empty)
                     {
-                        ItemManager.m_ItemSetOption.Add(i, temp);
+                        SetTypeManager.m_ItemSetOption.Add(i, temp);
                     }
                 }
 
@@ -1287,7 +1292,7 @@ namespace telviTra.Forms
 
                     if (temp != string.Empty)
                     {
-                        ItemManager.m_ItemSetOption.Add(i, temp);
+                        SetTypeManager.m_ItemSetOption.Add(i, temp);
                     }
                 }
 

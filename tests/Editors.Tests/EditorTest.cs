@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using telviTra;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace telviTra.Tests {
+	/// <summary>
+	/// Drives an editor as a user does: the program's own table creates it, a menu item is
+	/// clicked and its file dialog answered. Each test works in a folder of its own.
+	/// </summary>
+	public abstract class EditorTest : IDisposable
+	{
+		const BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		protected readonly Form form;
+		protected readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+		protected EditorTest(string editor)
+		{
+			Directory.CreateDirectory(dir);
+			form = Program.m_Editors[editor]();
+			form.Show();
+		}
+
+		public void Dispose()
+		{
+			form.Dispose();
+			Directory.Delete(dir, true);
+		}
+
+		protected T Field<T>(string name)
+		{
+			return (T)form.GetType().GetField(name, Inst).GetValue(form);
+		}
+
+		protected DataGridView Grid(string name)
+		{
+			return Field<DataGridView>(name);
+		}
+
+		protected string PathOf(string file)
+		{
+			return Path.Combine(dir, file);
+		}
+
+		/// <summary>
+		/// Clicks the menu item and answers the file dialog that it opens with the file.
+		/// </summary>
+		protected void Click(string item, string dialog, string file)
+		{
+			var box = Field<FileDialog>(dialog);
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += (s, e) =>
+			{
+				timer.Stop();
+				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Inst).GetValue(box)).Text = PathOf(file);
+				((Button)typeof(FileDialog).GetField("openSaveButton", Inst).GetValue(box)).PerformClick();
+			};
+			timer.Start();
+			Field<ToolStripItem>(item).PerformClick();
+		}
+
+		/// <summary>
+		/// Runs the action and answers the message box that it shows; returns the box's text.
+		/// </summary>
+		protected string AnswerMessageBox(Action action)
+		{
+			string text = null;
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open.GetType().Name == "MessageBoxForm")
+					{
+						timer.Stop();
+						text = (string)open.GetType().GetField("msgbox_text", Inst).GetValue(open);
+						open.Close();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			action();
+			timer.Stop();
+			return text;
+		}
+
+		/// <summary>
+		/// Runs the action and returns what it printed.
+		/// </summary>
+		internal static string Output(Action action)
+		{
+			var old = Console.Out;
+			var writer = new StringWriter();
+			Console.SetOut(writer);
+			try
+			{
+				action();
+			}
+			finally
+			{
+				Console.SetOut(old);
+			}
+			return writer.ToString();
+		}
+	}
+}
