@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using telviTra;
 using Xunit;
@@ -88,6 +90,60 @@ namespace telviTra.Tests {
 			action();
 			timer.Stop();
 			return text;
+		}
+
+		/// <summary>
+		/// Calls the form's CellValidating handler as the grid does when a cell is left with the
+		/// text (Mono's grid parses an int cell's text before it validates, so a test can't get
+		/// there through the grid). Returns the message it showed, or null; a message must come
+		/// with a cancel.
+		/// </summary>
+		protected string Validate(string handler, int row, int column, string text)
+		{
+			var args = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs), Inst, null, new object[] { column, row, text }, null);
+			string message = AnswerMessageBox(() => form.GetType().GetMethod(handler, Inst).Invoke(form, new object[] { null, args }));
+			Assert.Equal(message != null, args.Cancel);
+			return message;
+		}
+
+		/// <summary>
+		/// The .bmd byte code, written here from the format and not taken from the program, so
+		/// that a wrong code in the program fails the loads.
+		/// </summary>
+		protected static byte[] Bux(byte[] data)
+		{
+			byte[] code = { 0xFC, 0xCF, 0xAB };
+			byte[] result = (byte[])data.Clone();
+			for (int i = 0; i < result.Length; i++)
+			{
+				result[i] ^= code[i % 3];
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Joins ints, byte arrays and strings (as fixed fields of the given width) into one record.
+		/// </summary>
+		protected static byte[] Record(params object[] fields)
+		{
+			var bytes = new List<byte>();
+			foreach (object field in fields)
+			{
+				if (field is int)
+					bytes.AddRange(BitConverter.GetBytes((int)field));
+				else if (field is byte[])
+					bytes.AddRange((byte[])field);
+				else
+					bytes.AddRange(Text((string)field, 32));
+			}
+			return bytes.ToArray();
+		}
+
+		protected static byte[] Text(string text, int width)
+		{
+			byte[] field = new byte[width];
+			Encoding.Default.GetBytes(text).CopyTo(field, 0);
+			return field;
 		}
 
 		/// <summary>
