@@ -374,7 +374,7 @@ namespace telviTra.Forms
                             //Add comment
                             writer.WriteLine("//Index\tName\t\t\t\t\tRate\tMinLvl\tLevel0\tMoney0\tLevel1\tMoney1\tLevel2\tMoney2\tLevel3\tMoney3\tLevel4\tMoney4\tLevel5\tMoney5\tLevel6\tMoney6\tLevel7\tMoney7\tLevel8\tMoney8\tLevel9\tMoney9\tLevel10\tMoney10\tLevel11\tMoney11\tLevel12\tMoney12\tLevel13\tMoney13");
 
-                            for (int i = 0; i < HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX; i++)
+                            for (int i = 1; i <= HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX; i++)
                             {
                                 // Only rows with a name are written. Rows left null, such as empty
                                 // bmd names or indexes missing from a txt file, drop out of the
