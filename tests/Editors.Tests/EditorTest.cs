@@ -25,7 +25,23 @@ namespace telviTra.Tests {
 		{
 			Directory.CreateDirectory(dir);
 			form = Program.m_Editors[editor]();
+			// Mono works a row's height out from its style each time it is asked, and asks for
+			// every row above a cell whose value changes: pinning the template's height to the
+			// same value spares the large grids minutes a load without changing what they show.
+			foreach (DataGridView grid in Grids(form))
+				grid.RowTemplate.Height = grid.RowTemplate.Height;
 			form.Show();
+		}
+
+		static IEnumerable<DataGridView> Grids(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				if (child is DataGridView)
+					yield return (DataGridView)child;
+				foreach (DataGridView grid in Grids(child))
+					yield return grid;
+			}
 		}
 
 		public void Dispose()

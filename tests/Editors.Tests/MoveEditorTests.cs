@@ -94,6 +94,8 @@ namespace telviTra.Tests {
 			Assert.Null(Cell(2, "ServerName_Col"));
 		}
 
+		static readonly string[] MuEmu = { "RequireMoney_Col", "RequireLevel_Col", "RequireMaxLevel_Col", "RequireReset_Col", "RequireMaxReset_Col", "AccountLevel_Col", "GateNumber_Col" };
+
 		[Fact]
 		public void MuEmuTextFillsBothNamesAndSavesBackTheSameRows()
 		{
@@ -106,12 +108,12 @@ namespace telviTra.Tests {
 			Assert.Equal("Noria", Cell(4, "ServerName_Col"));
 			Assert.Equal("Noria", Cell(4, "ClientName_Col"));
 			Assert.Equal(new object[] { 2000, 10, 400, 1, 5, 2, 27 },
-				new[] { "RequireMoney_Col", "RequireLevel_Col", "RequireMaxLevel_Col", "RequireReset_Col", "RequireMaxReset_Col", "AccountLevel_Col", "GateNumber_Col" }.Select(c => Cell(4, c)));
+				MuEmu.Select(c => Cell(4, c)));
 
 			Click("Save_Movetxt_ME", "SaveMoveFile", "Saved.txt");
 			Load("Load_Movetxt_ME", "Saved.txt");
 			Assert.Equal(new object[] { 2000, 10, 400, 1, 5, 2, 27 },
-				new[] { "RequireMoney_Col", "RequireLevel_Col", "RequireMaxLevel_Col", "RequireReset_Col", "RequireMaxReset_Col", "AccountLevel_Col", "GateNumber_Col" }.Select(c => Cell(4, c)));
+				MuEmu.Select(c => Cell(4, c)));
 		}
 
 		[Theory]
