@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using telviTra.Source_Files;
 using Xunit;
@@ -72,8 +71,7 @@ namespace telviTra.Tests {
 			groups.SelectedIndex = 9;
 			Assert.Equal(9 * 512, Options.FirstDisplayedScrollingRowIndex);
 
-			Options.FirstDisplayedScrollingRowIndex = 2 * 512 + 76;
-			form.GetType().GetMethod("AddOption_List_Box_Scroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Options, new ScrollEventArgs(ScrollEventType.ThumbPosition, 0) });
+			ScrollTo("AddOption_List_Box_Scroll", Options, 2 * 512 + 76);
 			Assert.Equal(2, groups.SelectedIndex);
 			Assert.Equal(2 * 512 + 76, Options.FirstDisplayedScrollingRowIndex);
 		}

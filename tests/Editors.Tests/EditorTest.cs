@@ -109,6 +109,16 @@ namespace telviTra.Tests {
 		}
 
 		/// <summary>
+		/// Scrolls the grid to the row and calls the form's Scroll handler, as a user's scroll does
+		/// (setting the first row from code raises no Scroll event).
+		/// </summary>
+		protected void ScrollTo(string handler, DataGridView grid, int row)
+		{
+			grid.FirstDisplayedScrollingRowIndex = row;
+			form.GetType().GetMethod(handler, Inst).Invoke(form, new object[] { grid, new ScrollEventArgs(ScrollEventType.ThumbPosition, row) });
+		}
+
+		/// <summary>
 		/// Calls the form's CellValidating handler as the grid does when a cell is left with the
 		/// text (Mono's grid parses an int cell's text before it validates, so a test can't get
 		/// there through the grid). Returns the message it showed, or null; a message must come

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -71,8 +70,7 @@ namespace telviTra.Tests {
 				Assert.Equal(row, Skills.FirstDisplayedScrollingRowIndex);
 			}
 
-			Skills.FirstDisplayedScrollingRowIndex = 1234;
-			form.GetType().GetMethod("MonsterSkill_List_Box_Scroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Skills, new ScrollEventArgs(ScrollEventType.ThumbPosition, 0) });
+			ScrollTo("MonsterSkill_List_Box_Scroll", Skills, 1234);
 			Assert.Equal(1234, box.Value);
 		}
 	}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using telviTra.Source_Files;
 using Xunit;
@@ -178,8 +177,7 @@ namespace telviTra.Tests {
 			groups.SelectedIndex = 3;
 			Assert.Equal(3 * 512, Types.FirstDisplayedScrollingRowIndex);
 
-			Types.FirstDisplayedScrollingRowIndex = 5 * 512 + 20;
-			form.GetType().GetMethod("SetType_List_Box_Scroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Types, new ScrollEventArgs(ScrollEventType.ThumbPosition, 0) });
+			ScrollTo("SetType_List_Box_Scroll", Types, 5 * 512 + 20);
 			Assert.Equal(5, groups.SelectedIndex);
 			Assert.Equal(5 * 512 + 20, Types.FirstDisplayedScrollingRowIndex);
 
