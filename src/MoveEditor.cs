@@ -546,8 +546,9 @@ namespace telviTra.Forms
                 if (Move_List_Box.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null)
                 {
                     // 32 matches the name field width in the BMD records and the cut used by the
-                    // text savers.
-                    Move_List_Box.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Globals.GetMaxStringLength(Move_List_Box.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), 32);
+                    // text savers. A cleared name becomes null, so the savers leave its move out.
+                    string name = Globals.GetMaxStringLength(Move_List_Box.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), 32);
+                    Move_List_Box.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = name.Length == 0 ? null : name;
                 }
             }
         }

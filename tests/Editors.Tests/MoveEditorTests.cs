@@ -149,6 +149,14 @@ namespace telviTra.Tests {
 			Moves.Rows[0].Cells["ServerName_Col"].Value = new string('x', 40);
 			Assert.Equal(new string('x', 32), Cell(0, "ServerName_Col"));
 
+			// Clearing a name in the grid's editor deletes the move: the save leaves its row out.
+			Moves.CurrentCell = Moves.Rows[0].Cells["ClientName_Col"];
+			Moves.BeginEdit(true);
+			Moves.EditingControl.Text = "";
+			Moves.EndEdit();
+			Click("Save_Movetxt_WZ", "SaveMoveFile", "Saved.txt");
+			Assert.DoesNotContain("xxx", File.ReadAllText(PathOf("Saved.txt")));
+
 			Assert.Equal("Only numbers allowed", Validate("Move_List_Box_CellValidating", 0, Moves.Columns["RequireLevel_Col"].Index, "ten"));
 			Assert.Null(Validate("Move_List_Box_CellValidating", 0, Moves.Columns["ServerName_Col"].Index, "ten"));
 			Assert.Null(Validate("Move_List_Box_CellValidating", 0, Moves.Columns["RequireLevel_Col"].Index, "-10"));
