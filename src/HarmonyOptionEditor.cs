@@ -312,24 +312,24 @@ namespace telviTra.Forms
                         }
 
                         //Set Type
-                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index].Cells["Type_Col"].Value = index;
+                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index - 1].Cells["Type_Col"].Value = index;
 
                         //Read Name
-                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index].Cells["Name_Col"].Value = script.GetAsString();
+                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index - 1].Cells["Name_Col"].Value = script.GetAsString();
 
                         //Read rate
-                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index].Cells["Rate_Col"].Value = script.GetAsNumber();
+                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index - 1].Cells["Rate_Col"].Value = script.GetAsNumber();
 
                         // Read Level Min
-                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index].Cells["MinLevel_Col"].Value = script.GetAsNumber();
+                        HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index - 1].Cells["MinLevel_Col"].Value = script.GetAsNumber();
 
                         //Read levelTables Jewels & Zen
                         for (int i = 0; i < HarmonyOptionManager.MAXJEWELOFHARMONYOPTIONTABLE; i++)
                         {
                             // Read JewelLevelTable
-                            HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index].Cells["JewelLevel" + i + "_Col"].Value = script.GetAsNumber();
+                            HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index - 1].Cells["JewelLevel" + i + "_Col"].Value = script.GetAsNumber();
                             // Read ZenLevelTable
-                            HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index].Cells["ZenLevel" + i + "_Col"].Value = script.GetAsNumber();
+                            HarmonyOption_List_Box.Rows[(section - 1) * HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX + index - 1].Cells["ZenLevel" + i + "_Col"].Value = script.GetAsNumber();
                         }
                     }
                 }
@@ -374,7 +374,7 @@ namespace telviTra.Forms
                             //Add comment
                             writer.WriteLine("//Index\tName\t\t\t\t\tRate\tMinLvl\tLevel0\tMoney0\tLevel1\tMoney1\tLevel2\tMoney2\tLevel3\tMoney3\tLevel4\tMoney4\tLevel5\tMoney5\tLevel6\tMoney6\tLevel7\tMoney7\tLevel8\tMoney8\tLevel9\tMoney9\tLevel10\tMoney10\tLevel11\tMoney11\tLevel12\tMoney12\tLevel13\tMoney13");
 
-                            for (int i = 1; i <= HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX; i++)
+                            for (int i = 0; i < HarmonyOptionManager.MAXHARMONYJEWELOPTIONINDEX; i++)
                             {
                                 // Only rows with a name are written. Rows left null, such as empty
                                 // bmd names or indexes missing from a txt file, drop out of the

@@ -3,11 +3,11 @@ namespace telviTra.Forms {
 	{
 		/// <summary>
 		/// Sections 1 to 3 of indexes 1 to 10; the text reader puts index i of section s on row
-		/// (s - 1) * 10 + i, so the rows run from 0 to 30.
+		/// (s - 1) * 10 + i - 1, so the rows run from 0 to 29.
 		/// </summary>
 		public static int MAXHARMONYJEWELOPTIONTYPE = 3;
 		public static int MAXHARMONYJEWELOPTIONINDEX = 10;
-		public static int MAX_ROWS_HARMONYOPTION = MAXHARMONYJEWELOPTIONTYPE * MAXHARMONYJEWELOPTIONINDEX + 1;
+		public static int MAX_ROWS_HARMONYOPTION = MAXHARMONYJEWELOPTIONTYPE * MAXHARMONYJEWELOPTIONINDEX;
 		public static int MAXJEWELOFHARMONYOPTIONTABLE = 14;
 
 		/// <summary>

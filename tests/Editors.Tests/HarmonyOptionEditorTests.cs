@@ -9,7 +9,7 @@ namespace telviTra.Tests {
 	{
 		public HarmonyOptionEditorTests() : base("HarmonyOptionEditor") { }
 
-		const int Rows = 31, Size = 180;
+		const int Rows = 30, Size = 180;
 
 		DataGridView Options { get { return Grid("HarmonyOption_List_Box"); } }
 
@@ -38,18 +38,18 @@ namespace telviTra.Tests {
 		public void BmdLoadsEveryRecordAndSavesBackTheSameFile()
 		{
 			byte[] plain = new byte[Rows * Size];
-			Option(1, "Improve Attack", 0, 100).CopyTo(plain, 1 * Size);
-			Option(10, "Fire Resistance", 9, 300).CopyTo(plain, 30 * Size);
+			Option(1, "Improve Attack", 0, 100).CopyTo(plain, 0 * Size);
+			Option(10, "Fire Resistance", 9, 300).CopyTo(plain, 29 * Size);
 			File.WriteAllBytes(PathOf("JewelOfHarmonyOption.bmd"), Bux(plain));
 
 			Assert.Contains("[HarmonyOptionManager] JewelOfHarmonyOption.bmd loaded", Load("Load_HarmonyOptionbmd_AV", "JewelOfHarmonyOption.bmd"));
 			Assert.True(Options.Visible);
-			Assert.Equal("Fire Resistance", Cell(30, "Name_Col"));
-			Assert.Equal(10, Cell(30, "Type_Col"));
-			Assert.Equal(9, Cell(30, "MinLevel_Col"));
-			Assert.Equal(300, Cell(30, "JewelLevel0_Col"));
-			Assert.Equal(314, Cell(30, "ZenLevel0_Col"));
-			Assert.Equal(327, Cell(30, "ZenLevel13_Col"));
+			Assert.Equal("Fire Resistance", Cell(29, "Name_Col"));
+			Assert.Equal(10, Cell(29, "Type_Col"));
+			Assert.Equal(9, Cell(29, "MinLevel_Col"));
+			Assert.Equal(300, Cell(29, "JewelLevel0_Col"));
+			Assert.Equal(314, Cell(29, "ZenLevel0_Col"));
+			Assert.Equal(327, Cell(29, "ZenLevel13_Col"));
 			Assert.Null(Cell(2, "Name_Col"));
 
 			Click("Save_HarmonyOptionbmd_AV", "SaveHarmonyOptionFile", "Saved.bmd");
@@ -62,22 +62,29 @@ namespace telviTra.Tests {
 		}
 
 		[Fact]
-		public void TextLoadsSectionsAndSavesEachEntryBackInItsSection()
+		public void TextLoadsIndexesOneToTenOnTheBmdRowsAndSavesEachEntryBackInItsSection()
 		{
 			File.WriteAllText(PathOf("JewelOfHarmonyOption.txt"),
 				"1\n//Index Name Rate MinLvl Levels\n" + Line(1, "Improve Attack", 100) + Line(10, "Improve Defense", 200) + "end\n" +
 				"3\n" + Line(10, "Fire Resistance", 300) + "end\n");
 
 			Assert.Contains("loaded", Load("Load_HarmonyOptiontxt_AV", "JewelOfHarmonyOption.txt"));
-			Assert.Equal("Improve Attack", Cell(1, "Name_Col"));
-			Assert.Equal(1, Cell(1, "Type_Col"));
-			Assert.Equal(50, Cell(1, "Rate_Col"));
-			Assert.Equal(99, Cell(1, "MinLevel_Col"));
-			Assert.Equal(100, Cell(1, "JewelLevel0_Col"));
-			Assert.Equal(101, Cell(1, "ZenLevel0_Col"));
-			Assert.Equal(127, Cell(1, "ZenLevel13_Col"));
-			Assert.Equal("Improve Defense", Cell(10, "Name_Col"));
-			Assert.Equal("Fire Resistance", Cell(30, "Name_Col"));
+			Assert.Equal("Improve Attack", Cell(0, "Name_Col"));
+			Assert.Equal(1, Cell(0, "Type_Col"));
+			Assert.Equal(50, Cell(0, "Rate_Col"));
+			Assert.Equal(99, Cell(0, "MinLevel_Col"));
+			Assert.Equal(100, Cell(0, "JewelLevel0_Col"));
+			Assert.Equal(101, Cell(0, "ZenLevel0_Col"));
+			Assert.Equal(127, Cell(0, "ZenLevel13_Col"));
+			Assert.Equal("Improve Defense", Cell(9, "Name_Col"));
+			Assert.Equal("Fire Resistance", Cell(29, "Name_Col"));
+
+			// Section 3's index 10 is the last of the bmd's records.
+			Click("Save_HarmonyOptionbmd_AV", "SaveHarmonyOptionFile", "Saved.bmd");
+			byte[] plain = Bux(File.ReadAllBytes(PathOf("Saved.bmd")));
+			Assert.Equal(Rows * Size, plain.Length);
+			Assert.Equal(10, BitConverter.ToInt32(plain, 29 * Size));
+			Assert.Equal(327, BitConverter.ToInt32(plain, 30 * Size - 4));
 
 			Click("Save_HarmonyOptiontxt_AV", "SaveHarmonyOptionFile", "Saved.txt");
 			string saved = File.ReadAllText(PathOf("Saved.txt"));
@@ -86,10 +93,10 @@ namespace telviTra.Tests {
 			Assert.Contains("Fire Resistance", sections[2]);
 
 			Load("Load_HarmonyOptiontxt_AV", "Saved.txt");
-			Assert.Equal("Improve Defense", Cell(10, "Name_Col"));
-			Assert.Null(Cell(11, "Name_Col"));
-			Assert.Equal("Fire Resistance", Cell(30, "Name_Col"));
-			Assert.Equal(327, Cell(30, "ZenLevel13_Col"));
+			Assert.Equal("Improve Defense", Cell(9, "Name_Col"));
+			Assert.Null(Cell(10, "Name_Col"));
+			Assert.Equal("Fire Resistance", Cell(29, "Name_Col"));
+			Assert.Equal(327, Cell(29, "ZenLevel13_Col"));
 		}
 
 		[Fact]
