@@ -43,12 +43,12 @@ namespace telviTra.Forms {
 			InitializeComponent();
 		}
 
-		private void ShopCategoryListEditor_Load(object sender, EventArgs e) {
+		private void ShopCategoryItemEditor_Load(object sender, EventArgs e) {
 			Globals.SetDoubleBuffer(ShopCategory_List_Box, true);
 			Console.WriteLine("[ShopCategoryManager] ShopCategory Editor Opened");
 		}
 
-		private void Load_ShopCategoryListbmd_S4_Click(object sender, EventArgs e) {
+		private void Load_ShopCategoryItembmd_Click(object sender, EventArgs e) {
 			StartBrowsing("ShopCategoryItems.bmd");
 		}
 
@@ -247,7 +247,7 @@ namespace telviTra.Forms {
 			this.Load_ShopCategoryItembmd_AV.Name = "Load_ShopCategoryItembmd_AV";
 			this.Load_ShopCategoryItembmd_AV.Size = new Size(180, 22);
 			this.Load_ShopCategoryItembmd_AV.Text = "All Versions";
-			this.Load_ShopCategoryItembmd_AV.Click += new EventHandler(this.Load_ShopCategoryListbmd_S4_Click);
+			this.Load_ShopCategoryItembmd_AV.Click += new EventHandler(this.Load_ShopCategoryItembmd_Click);
 			// 
 			// Save_ShopCategoryItem_Menu_Btn
 			// 
@@ -440,7 +440,7 @@ namespace telviTra.Forms {
 			this.Name = "ShopCategoryItemEditor";
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "ShopCategoryList Manager";
-			this.Load += new EventHandler(this.ShopCategoryListEditor_Load);
+			this.Load += new EventHandler(this.ShopCategoryItemEditor_Load);
 			this.toolStrip1.ResumeLayout(false);
 			this.toolStrip1.PerformLayout();
 			((ISupportInitialize)(this.ShopCategory_List_Box)).EndInit();
