@@ -43,14 +43,14 @@ namespace telviTra.Forms
 			// The grid stays hidden from here on and StartBrowsing shows it again only if the read
 			// succeeds.
 			MonsterSkill_List_Box.Visible = false;
-			foreach(DataGridViewRow dtgWule in MonsterSkill_List_Box.Rows)
+			foreach(DataGridViewRow row in MonsterSkill_List_Box.Rows)
 			{
-				dtgWule.Cells["Monster_Col"].Value = dtgWule.Index;
-				for(int indexW = 1; indexW < MonsterSkill_List_Box.ColumnCount; indexW++)
+				row.Cells["Monster_Col"].Value = row.Index;
+				for(int column = 1; column < MonsterSkill_List_Box.ColumnCount; column++)
 				{
 					// -1 marks an empty cell. The save handlers skip a row whose skill cells are
 					// all -1.
-					dtgWule.Cells[indexW].Value = -1;
+					row.Cells[column].Value = -1;
 				}
             }
 		}
@@ -133,17 +133,17 @@ namespace telviTra.Forms
 			try
 			{
 			    byte[] fileBytes = File.ReadAllBytes(path);
-			    int indexW = 0;
+			    int offset = 0;
 			    
                 // The count header is read as is, while each record goes through BuxConvert first.
                 // A zero or negative count reads no records and still returns true.
-                int monsterCounts = BitConverter.ToInt32(fileBytes.SubArray(indexW, 4), 0);
+                int monsterCounts = BitConverter.ToInt32(fileBytes.SubArray(offset, 4), 0);
                 if (monsterCounts > MonsterSkillManager.MAX_ROWS_MONSTERSKILL)
                     return false;
-                indexW += 4;
+                offset += 4;
                 for (int j = 0; j < monsterCounts; j++)
                 {
-                   byte[] tempBytes = fileBytes.SubArray(indexW, MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S3);indexW += MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S3;
+                   byte[] tempBytes = fileBytes.SubArray(offset, MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S3);offset += MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S3;
                    tempBytes = tempBytes.BuxConvert(MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S3);
 
                     int MonsterID = BitConverter.ToInt32(tempBytes.SubArray(0, 4), 0);
@@ -181,14 +181,14 @@ namespace telviTra.Forms
 		    {
                 int monCounts = 0;
                 List<byte> MonsterSkillList = new List<byte>();
-                foreach(DataGridViewRow dtgWule in MonsterSkill_List_Box.Rows)
+                foreach(DataGridViewRow row in MonsterSkill_List_Box.Rows)
 				{
                   // Convert.ToInt32 turns a null cell into 0, which counts as a set skill.
-                  if(Convert.ToInt32(dtgWule.Cells["Skill1_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill2_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill3_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill4_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill5_Col"].Value) != -1
+                  if(Convert.ToInt32(row.Cells["Skill1_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill2_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill3_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill4_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill5_Col"].Value) != -1
                      )
                    {
                        monCounts++;
@@ -196,13 +196,13 @@ namespace telviTra.Forms
                      
                      // The row index is written as the ID, so reloading puts each record back in
                      // the same row.
-                     Array.Copy(BitConverter.GetBytes(dtgWule.Index),0,tempBytes,0,4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill1_Col"].Value)), 0, tempBytes, 4, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill2_Col"].Value)), 0, tempBytes, 8, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill3_Col"].Value)), 0, tempBytes, 12, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill4_Col"].Value)), 0, tempBytes, 16, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill5_Col"].Value)), 0, tempBytes, 20, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Slot_Col"].Value)), 0, tempBytes, 24, 4);
+                     Array.Copy(BitConverter.GetBytes(row.Index),0,tempBytes,0,4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill1_Col"].Value)), 0, tempBytes, 4, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill2_Col"].Value)), 0, tempBytes, 8, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill3_Col"].Value)), 0, tempBytes, 12, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill4_Col"].Value)), 0, tempBytes, 16, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill5_Col"].Value)), 0, tempBytes, 20, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Slot_Col"].Value)), 0, tempBytes, 24, 4);
                      tempBytes = tempBytes.BuxConvert(MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S3);
                      MonsterSkillList.AddRange(tempBytes);
                    }
@@ -228,15 +228,15 @@ namespace telviTra.Forms
 			try
 			{
 			    byte[] fileBytes = File.ReadAllBytes(path);
-			    int indexW = 0;
+			    int offset = 0;
 			    
-                int monsterCounts = BitConverter.ToInt32(fileBytes.SubArray(indexW, 4), 0);
+                int monsterCounts = BitConverter.ToInt32(fileBytes.SubArray(offset, 4), 0);
                 if (monsterCounts > MonsterSkillManager.MAX_ROWS_MONSTERSKILL)
                     return false;
-                indexW += 4;
+                offset += 4;
                 for (int j = 0; j < monsterCounts; j++)
                 {
-                   byte[] tempBytes = fileBytes.SubArray(indexW, MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6);indexW += MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6;
+                   byte[] tempBytes = fileBytes.SubArray(offset, MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6);offset += MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6;
                    tempBytes = tempBytes.BuxConvert(MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6);
 
                     int MonsterID = BitConverter.ToInt32(tempBytes.SubArray(0, 4), 0);
@@ -276,35 +276,35 @@ namespace telviTra.Forms
 		    {
                 int monCounts = 0;
                 List<byte> MonsterSkillList = new List<byte>();
-                foreach(DataGridViewRow dtgWule in MonsterSkill_List_Box.Rows)
+                foreach(DataGridViewRow row in MonsterSkill_List_Box.Rows)
 				{
-                   if(Convert.ToInt32(dtgWule.Cells["Skill1_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill2_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill3_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill4_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill5_Col"].Value) != -1 ||
-                     Convert.ToInt32(dtgWule.Cells["Skill6_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill7_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill8_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill9_Col"].Value) != -1 || 
-                     Convert.ToInt32(dtgWule.Cells["Skill10_Col"].Value) != -1
+                   if(Convert.ToInt32(row.Cells["Skill1_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill2_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill3_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill4_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill5_Col"].Value) != -1 ||
+                     Convert.ToInt32(row.Cells["Skill6_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill7_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill8_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill9_Col"].Value) != -1 || 
+                     Convert.ToInt32(row.Cells["Skill10_Col"].Value) != -1
                      )
                    {
                      monCounts++;
                      byte[] tempBytes = new byte[MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6];
                      
-                     Array.Copy(BitConverter.GetBytes(dtgWule.Index),0,tempBytes,0,4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill1_Col"].Value)), 0, tempBytes, 4, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill2_Col"].Value)), 0, tempBytes, 8, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill3_Col"].Value)), 0, tempBytes, 12, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill4_Col"].Value)), 0, tempBytes, 16, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill5_Col"].Value)), 0, tempBytes, 20, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill6_Col"].Value)), 0, tempBytes, 24, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill7_Col"].Value)), 0, tempBytes, 28, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill8_Col"].Value)), 0, tempBytes, 32, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill9_Col"].Value)), 0, tempBytes, 36, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Skill10_Col"].Value)), 0, tempBytes, 40, 4);
-                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(dtgWule.Cells["Slot_Col"].Value)), 0, tempBytes, 44, 4);
+                     Array.Copy(BitConverter.GetBytes(row.Index),0,tempBytes,0,4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill1_Col"].Value)), 0, tempBytes, 4, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill2_Col"].Value)), 0, tempBytes, 8, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill3_Col"].Value)), 0, tempBytes, 12, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill4_Col"].Value)), 0, tempBytes, 16, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill5_Col"].Value)), 0, tempBytes, 20, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill6_Col"].Value)), 0, tempBytes, 24, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill7_Col"].Value)), 0, tempBytes, 28, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill8_Col"].Value)), 0, tempBytes, 32, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill9_Col"].Value)), 0, tempBytes, 36, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Skill10_Col"].Value)), 0, tempBytes, 40, 4);
+                     Array.Copy(BitConverter.GetBytes(Convert.ToInt32(row.Cells["Slot_Col"].Value)), 0, tempBytes, 44, 4);
                      tempBytes = tempBytes.BuxConvert(MonsterSkillManager.MAX_MONSTERSKILL_SIZE_S6);
                      MonsterSkillList.AddRange(tempBytes);
                    }
