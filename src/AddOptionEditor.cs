@@ -40,7 +40,7 @@ namespace telviTra.Forms {
 
 				row.Cells["Row_Col"].Value = row.Index;
 				// Index repeats 0 to 511 within each block of 512 rows.
-				row.Cells["Index_Col"].Value = row.Index % 512;
+				row.Cells["Index_Col"].Value = row.Index % ItemManager.MAX_ITEM_INDEX_512;
 			}
 		}
 

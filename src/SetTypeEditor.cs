@@ -61,7 +61,7 @@ namespace telviTra.Forms
                 row.Cells["Row_Col"].Value = row.Index;
                 // This is the position inside the group; for example, row 1029 gives 1029 % 512 =
                 // 5. The text writers save this value as the item index.
-                row.Cells["Index_Col"].Value = row.Index % 512;
+                row.Cells["Index_Col"].Value = row.Index % ItemManager.MAX_ITEM_INDEX_512;
             }
         }
 
@@ -209,7 +209,7 @@ namespace telviTra.Forms
 
                     // The number taken by GetToken is the group. Its entry lines follow until
                     // "end".
-                    int SectionType = (int)m_Message.GetNumber();
+                    int SectionType = m_Message.GetNumber();
 
                     while (true)
                     {
@@ -225,11 +225,11 @@ namespace telviTra.Forms
                         // This is the grid row for group SectionType and the index from the file.
                         // An index outside the grid makes Rows[] throw, and the catch turns that
                         // into a failed load, with the earlier rows already filled.
-                        int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + (int)m_Message.GetNumber());
-                        SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = (int)m_Message.GetAsNumber();
-                        SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = (int)m_Message.GetAsNumber();
-                        SetType_List_Box.Rows[Row].Cells["ChaosMix1_Col"].Value = (int)m_Message.GetAsNumber();
-                        SetType_List_Box.Rows[Row].Cells["ChaosMix2_Col"].Value = (int)m_Message.GetAsNumber();
+                        int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + m_Message.GetNumber());
+                        SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = m_Message.GetAsNumber();
+                        SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = m_Message.GetAsNumber();
+                        SetType_List_Box.Rows[Row].Cells["ChaosMix1_Col"].Value = m_Message.GetAsNumber();
+                        SetType_List_Box.Rows[Row].Cells["ChaosMix2_Col"].Value = m_Message.GetAsNumber();
                     }
                 }
             }
@@ -382,15 +382,15 @@ namespace telviTra.Forms
                         break;
                     }
 
-                    int SectionType = (int)m_Message.GetNumber();
+                    int SectionType = m_Message.GetNumber();
                     // There are no section blocks here: each line carries its own group and index,
                     // then Stat Type, Ancient 1 and Ancient 2. The Chaos Mix columns are not in
                     // this layout and stay -1.
-                    int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + (int)m_Message.GetAsNumber());
+                    int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + m_Message.GetAsNumber());
 
-                    SetType_List_Box.Rows[Row].Cells["StatType_Col"].Value = (int)m_Message.GetAsNumber();
-                    SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = (int)m_Message.GetAsNumber();
-                    SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = (int)m_Message.GetAsNumber();
+                    SetType_List_Box.Rows[Row].Cells["StatType_Col"].Value = m_Message.GetAsNumber();
+                    SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = m_Message.GetAsNumber();
+                    SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = m_Message.GetAsNumber();
                 }
             }
             catch
