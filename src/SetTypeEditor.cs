@@ -190,11 +190,11 @@ namespace telviTra.Forms
         /// </summary>
         private bool ReadSetTypeTXTWZ(string path)
         {
-            MemScript m_Message = new MemScript();
+            MemScript script = new MemScript();
             
-            if (m_Message.SetBuffer(path) != true)
+            if (script.SetBuffer(path) != true)
             {
-                Console.WriteLine("Error 1: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 1: {0}", script.GetLastError());
                 return false;
             }
 
@@ -202,20 +202,20 @@ namespace telviTra.Forms
             {
                 while (true)
                 {
-                    if (m_Message.GetToken() == MemScript.ETokenResult.TOKEN_END)
+                    if (script.GetToken() == MemScript.ETokenResult.TOKEN_END)
                     {
                         break;
                     }
 
                     // The number taken by GetToken is the group. Its entry lines follow until
                     // "end".
-                    int SectionType = m_Message.GetNumber();
+                    int SectionType = script.GetNumber();
 
                     while (true)
                     {
                         // The token read here is either "end" or the item index. The GetNumber on
                         // the next line supplies the index.
-                        string section = m_Message.GetAsString();
+                        string section = script.GetAsString();
 
                         if (string.Compare(section, "end") == 0)
                         {
@@ -225,17 +225,17 @@ namespace telviTra.Forms
                         // This is the grid row for group SectionType and the index from the file.
                         // An index outside the grid makes Rows[] throw, and the catch turns that
                         // into a failed load, with the earlier rows already filled.
-                        int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + m_Message.GetNumber());
-                        SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = m_Message.GetAsNumber();
-                        SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = m_Message.GetAsNumber();
-                        SetType_List_Box.Rows[Row].Cells["ChaosMix1_Col"].Value = m_Message.GetAsNumber();
-                        SetType_List_Box.Rows[Row].Cells["ChaosMix2_Col"].Value = m_Message.GetAsNumber();
+                        int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + script.GetNumber());
+                        SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = script.GetAsNumber();
+                        SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = script.GetAsNumber();
+                        SetType_List_Box.Rows[Row].Cells["ChaosMix1_Col"].Value = script.GetAsNumber();
+                        SetType_List_Box.Rows[Row].Cells["ChaosMix2_Col"].Value = script.GetAsNumber();
                     }
                 }
             }
             catch
             {
-                Console.WriteLine("Error 2: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 2: {0}", script.GetLastError());
                 return false;
             }
 
@@ -363,11 +363,11 @@ namespace telviTra.Forms
         /// </summary>
         private bool ReadSetTypeTXTME(string path)
         {
-            MemScript m_Message = new MemScript();
+            MemScript script = new MemScript();
 
-            if (m_Message.SetBuffer(path) != true)
+            if (script.SetBuffer(path) != true)
             {
-                Console.WriteLine("Error 1: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 1: {0}", script.GetLastError());
                 return false;
             }
 
@@ -377,25 +377,25 @@ namespace telviTra.Forms
                 {
                     // The MuEmu layout is one flat list closed by a single "end", so the first
                     // "end" stops the read.
-                    if (m_Message.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(m_Message.GetString(), "end") == 0)
+                    if (script.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(script.GetString(), "end") == 0)
                     {
                         break;
                     }
 
-                    int SectionType = m_Message.GetNumber();
+                    int SectionType = script.GetNumber();
                     // There are no section blocks here: each line carries its own group and index,
                     // then Stat Type, Ancient 1 and Ancient 2. The Chaos Mix columns are not in
                     // this layout and stay -1.
-                    int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + m_Message.GetAsNumber());
+                    int Row = ((ItemManager.MAX_ITEM_INDEX_512 * SectionType) + script.GetAsNumber());
 
-                    SetType_List_Box.Rows[Row].Cells["StatType_Col"].Value = m_Message.GetAsNumber();
-                    SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = m_Message.GetAsNumber();
-                    SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = m_Message.GetAsNumber();
+                    SetType_List_Box.Rows[Row].Cells["StatType_Col"].Value = script.GetAsNumber();
+                    SetType_List_Box.Rows[Row].Cells["Ancient1_Col"].Value = script.GetAsNumber();
+                    SetType_List_Box.Rows[Row].Cells["Ancient2_Col"].Value = script.GetAsNumber();
                 }
             }
             catch
             {
-                Console.WriteLine("Error 2: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 2: {0}", script.GetLastError());
                 return false;
             }
 
@@ -579,16 +579,16 @@ namespace telviTra.Forms
                 {
                     for (int j = 0; j < ItemManager.MAX_ITEM_INDEX_32; j++)
                     {
-                        // SetType is the grid row and cnt the record number. Only the first
+                        // The grid row and the record number. Only the first
                         // MAX_ITEM_INDEX_32 slots of each group are saved, so values entered at
                         // higher indexes are not in the 0.99 file.
-                        int SetType = i * ItemManager.MAX_ITEM_INDEX_512 + j;
-                        int cnt = i * ItemManager.MAX_ITEM_INDEX_32 + j;
+                        int row = i * ItemManager.MAX_ITEM_INDEX_512 + j;
+                        int record = i * ItemManager.MAX_ITEM_INDEX_32 + j;
 
-                        BufferSave[cnt * SetTypeManager.SETTYPE_BMD_SIZE] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[SetType].Cells["Ancient1_Col"].Value));
-                        BufferSave[cnt * SetTypeManager.SETTYPE_BMD_SIZE + 1] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[SetType].Cells["Ancient2_Col"].Value));
-                        BufferSave[cnt * SetTypeManager.SETTYPE_BMD_SIZE + 2] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[SetType].Cells["ChaosMix1_Col"].Value));
-                        BufferSave[cnt * SetTypeManager.SETTYPE_BMD_SIZE + 3] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[SetType].Cells["ChaosMix2_Col"].Value));
+                        BufferSave[record * SetTypeManager.SETTYPE_BMD_SIZE] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[row].Cells["Ancient1_Col"].Value));
+                        BufferSave[record * SetTypeManager.SETTYPE_BMD_SIZE + 1] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[row].Cells["Ancient2_Col"].Value));
+                        BufferSave[record * SetTypeManager.SETTYPE_BMD_SIZE + 2] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[row].Cells["ChaosMix1_Col"].Value));
+                        BufferSave[record * SetTypeManager.SETTYPE_BMD_SIZE + 3] = Globals.GetMaxByteValue(Convert.ToInt32(SetType_List_Box.Rows[row].Cells["ChaosMix2_Col"].Value));
                     }
                 }
 
@@ -907,11 +907,11 @@ namespace telviTra.Forms
 
         bool ReadSetOptionTXTS3WZ(string path)
         {
-            MemScript m_Message = new MemScript();
+            MemScript script = new MemScript();
 
-            if (m_Message.SetBuffer(path) != true)
+            if (script.SetBuffer(path) != true)
             {
-                Console.WriteLine("Error 1: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 1: {0}", script.GetLastError());
                 return false;
             }
 
@@ -919,15 +919,15 @@ namespace telviTra.Forms
             {
                 while (true)
                 {
-                    if (m_Message.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(m_Message.GetString(), "end") == 0)
+                    if (script.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(script.GetString(), "end") == 0)
                     {
                         break;
                     }
 
                     // Only the index and name are kept. Add throws on an index already present,
                     // including the seeded 0.
-                    int index = m_Message.GetNumber();
-                    string name = m_Message.GetAsString();
+                    int index = script.GetNumber();
+                    string name = script.GetAsString();
                     SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     // The option values below are read only to move past them. Each count must
@@ -937,37 +937,37 @@ namespace telviTra.Forms
                     {
                         for (int j2 = 0; j2 < SetOptionManager.MAX_SET_ITEM_OPTION_INDEX; j2++)
                         {
-                            int BonusOption = m_Message.GetAsNumber();
-                            int Value = m_Message.GetAsNumber();
+                            int BonusOption = script.GetAsNumber();
+                            int Value = script.GetAsNumber();
                         }
                     }
 
                     // These four values have no use here. They are still read so the position
                     // stays right.
-                    int dummy1 = m_Message.GetAsNumber();  
-                    int dummy2 = m_Message.GetAsNumber();
-                    int dummy3 = m_Message.GetAsNumber();
-                    int dummy4 = m_Message.GetAsNumber();
+                    int dummy1 = script.GetAsNumber();  
+                    int dummy2 = script.GetAsNumber();
+                    int dummy3 = script.GetAsNumber();
+                    int dummy4 = script.GetAsNumber();
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_FULL_OPTION_TABLE; i2++)
                     {
-                        int BonusOption = m_Message.GetAsNumber();
-                        int Value = m_Message.GetAsNumber();
+                        int BonusOption = script.GetAsNumber();
+                        int Value = script.GetAsNumber();
                     }
 
                     // The S3 record ends with a stat pair, a random pair, then one percent value.
-                    int StatOption = m_Message.GetAsNumber();
-                    int StatValue = m_Message.GetAsNumber();
+                    int StatOption = script.GetAsNumber();
+                    int StatValue = script.GetAsNumber();
 
-                    int RandomOption = m_Message.GetAsNumber();
-                    int RandomOptionValue = m_Message.GetAsNumber();
+                    int RandomOption = script.GetAsNumber();
+                    int RandomOptionValue = script.GetAsNumber();
 
-                    int PercentOption = m_Message.GetAsNumber();
+                    int PercentOption = script.GetAsNumber();
                 }
             }
             catch
             {
-                Console.WriteLine("Error 2: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 2: {0}", script.GetLastError());
                 return false;
             }
 
@@ -976,11 +976,11 @@ namespace telviTra.Forms
 
         bool ReadSetOptionTXTS4WZ(string path)
         {
-            MemScript m_Message = new MemScript();
+            MemScript script = new MemScript();
 
-            if (m_Message.SetBuffer(path) != true)
+            if (script.SetBuffer(path) != true)
             {
-                Console.WriteLine("Error 1: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 1: {0}", script.GetLastError());
                 return false;
             }
 
@@ -988,49 +988,49 @@ namespace telviTra.Forms
             {
                 while (true)
                 {
-                    if (m_Message.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(m_Message.GetString(), "end") == 0)
+                    if (script.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(script.GetString(), "end") == 0)
                     {
                         break;
                     }
 
-                    int index = m_Message.GetNumber();
-                    string name = m_Message.GetAsString();
+                    int index = script.GetNumber();
+                    string name = script.GetAsString();
                     SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_OPTION_TABLE; i2++)
                     {
                         for (int j2 = 0; j2 < SetOptionManager.MAX_SET_ITEM_OPTION_INDEX; j2++)
                         {
-                            int BonusOption = m_Message.GetAsNumber();
-                            int Value = m_Message.GetAsNumber();
+                            int BonusOption = script.GetAsNumber();
+                            int Value = script.GetAsNumber();
                         }
                     }
 
-                    int dummy1 = m_Message.GetAsNumber();
-                    int dummy2 = m_Message.GetAsNumber();
-                    int dummy3 = m_Message.GetAsNumber();
-                    int dummy4 = m_Message.GetAsNumber();
+                    int dummy1 = script.GetAsNumber();
+                    int dummy2 = script.GetAsNumber();
+                    int dummy3 = script.GetAsNumber();
+                    int dummy4 = script.GetAsNumber();
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_FULL_OPTION_TABLE; i2++)
                     {
-                        int BonusOption = m_Message.GetAsNumber();
-                        int Value = m_Message.GetAsNumber();
+                        int BonusOption = script.GetAsNumber();
+                        int Value = script.GetAsNumber();
                     }
 
-                    int StatOption = m_Message.GetAsNumber();
-                    int StatValue = m_Message.GetAsNumber();
+                    int StatOption = script.GetAsNumber();
+                    int StatValue = script.GetAsNumber();
 
                     // The S4 record adds an add-stat pair and has no trailing percent value.
-                    int AddStatOption = m_Message.GetAsNumber();
-                    int AddStatValue = m_Message.GetAsNumber();
+                    int AddStatOption = script.GetAsNumber();
+                    int AddStatValue = script.GetAsNumber();
 
-                    int RandomOption = m_Message.GetAsNumber();
-                    int RandomOptionValue = m_Message.GetAsNumber();
+                    int RandomOption = script.GetAsNumber();
+                    int RandomOptionValue = script.GetAsNumber();
                 }
             }
             catch
             {
-                Console.WriteLine("Error 2: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 2: {0}", script.GetLastError());
                 return false;
             }
 
@@ -1039,11 +1039,11 @@ namespace telviTra.Forms
 
         bool ReadSetOptionTXTS6WZ(string path)
         {
-            MemScript m_Message = new MemScript();
+            MemScript script = new MemScript();
 
-            if (m_Message.SetBuffer(path) != true)
+            if (script.SetBuffer(path) != true)
             {
-                Console.WriteLine("Error 1: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 1: {0}", script.GetLastError());
                 return false;
             }
 
@@ -1051,51 +1051,51 @@ namespace telviTra.Forms
             {
                 while (true)
                 {
-                    if (m_Message.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(m_Message.GetString(), "end") == 0)
+                    if (script.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(script.GetString(), "end") == 0)
                     {
                         break;
                     }
 
-                    int index = m_Message.GetNumber();
-                    string name = m_Message.GetAsString();
+                    int index = script.GetNumber();
+                    string name = script.GetAsString();
                     SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_OPTION_TABLE; i2++)
                     {
                         for (int j2 = 0; j2 < SetOptionManager.MAX_SET_ITEM_OPTION_INDEX; j2++)
                         {
-                            int BonusOption = m_Message.GetAsNumber();
-                            int Value = m_Message.GetAsNumber();
+                            int BonusOption = script.GetAsNumber();
+                            int Value = script.GetAsNumber();
                         }
                     }
 
-                    int dummy1 = m_Message.GetAsNumber();
-                    int dummy2 = m_Message.GetAsNumber();
-                    int dummy3 = m_Message.GetAsNumber();
-                    int dummy4 = m_Message.GetAsNumber();
+                    int dummy1 = script.GetAsNumber();
+                    int dummy2 = script.GetAsNumber();
+                    int dummy3 = script.GetAsNumber();
+                    int dummy4 = script.GetAsNumber();
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_FULL_OPTION_TABLE; i2++)
                     {
-                        int BonusOption = m_Message.GetAsNumber();
-                        int Value = m_Message.GetAsNumber();
+                        int BonusOption = script.GetAsNumber();
+                        int Value = script.GetAsNumber();
                     }
 
-                    int StatOption = m_Message.GetAsNumber();
-                    int StatValue = m_Message.GetAsNumber();
+                    int StatOption = script.GetAsNumber();
+                    int StatValue = script.GetAsNumber();
 
-                    int AddStatOption = m_Message.GetAsNumber();
-                    int AddStatValue = m_Message.GetAsNumber();
+                    int AddStatOption = script.GetAsNumber();
+                    int AddStatValue = script.GetAsNumber();
 
-                    int RandomOption = m_Message.GetAsNumber();
-                    int RandomOptionValue = m_Message.GetAsNumber();
+                    int RandomOption = script.GetAsNumber();
+                    int RandomOptionValue = script.GetAsNumber();
 
                     // The S6 record is the S4 tail plus the trailing percent value.
-                    int PercentOption = m_Message.GetAsNumber();
+                    int PercentOption = script.GetAsNumber();
                 }
             }
             catch
             {
-                Console.WriteLine("Error 2: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 2: {0}", script.GetLastError());
                 return false;
             }
 
@@ -1104,11 +1104,11 @@ namespace telviTra.Forms
 
         bool ReadSetOptionTXTME(string path)
         {
-            MemScript m_Message = new MemScript();
+            MemScript script = new MemScript();
 
-            if (m_Message.SetBuffer(path) != true)
+            if (script.SetBuffer(path) != true)
             {
-                Console.WriteLine("Error 1: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 1: {0}", script.GetLastError());
                 return false;
             }
 
@@ -1116,21 +1116,21 @@ namespace telviTra.Forms
             {
                 while (true)
                 {
-                    if (m_Message.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(m_Message.GetString(), "end") == 0)
+                    if (script.GetToken() == MemScript.ETokenResult.TOKEN_END || string.Compare(script.GetString(), "end") == 0)
                     {
                         break;
                     }
 
-                    int index = m_Message.GetNumber();
-                    string name = m_Message.GetAsString();
+                    int index = script.GetNumber();
+                    string name = script.GetAsString();
                     SetTypeManager.m_ItemSetOption.Add(index, name);
 
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_OPTION_TABLE; i2++)
                     {
                         for (int j2 = 0; j2 < SetOptionManager.MAX_SET_ITEM_OPTION_INDEX; j2++)
                         {
-                            int BonusOption = m_Message.GetAsNumber();
-                            int Value = m_Message.GetAsNumber();
+                            int BonusOption = script.GetAsNumber();
+                            int Value = script.GetAsNumber();
                         }
                     }
 
@@ -1138,14 +1138,14 @@ namespace telviTra.Forms
                     // no stat, random or percent fields.
                     for (int i2 = 0; i2 < SetOptionManager.MAX_SET_ITEM_FULL_OPTION_TABLE; i2++)
                     {
-                        int BonusOption = m_Message.GetAsNumber();
-                        int Value = m_Message.GetAsNumber();
+                        int BonusOption = script.GetAsNumber();
+                        int Value = script.GetAsNumber();
                     }
                 }
             }
             catch
             {
-                Console.WriteLine("Error 2: {0}", m_Message.GetLastError());
+                Console.WriteLine("Error 2: {0}", script.GetLastError());
                 return false;
             }
 
