@@ -175,22 +175,22 @@ namespace telviTra.Forms {
 
 				for (int i = 0; i < ItemManager.MAX_ITEM_GROUP; i++) {
 					for (int j = 0; j < ItemManager.MAX_ITEM_INDEX_512; j++) {
-						int category = i * ItemManager.MAX_ITEM_INDEX_512 + j;
+						int item_Id = i * ItemManager.MAX_ITEM_INDEX_512 + j;
 
 						// A row whose data cells are all zero is written as an all-zero record. A
 						// non-zero value in any cell, even Time in Season 2, writes the full
 						// record.
-						bool pass = true;
+						bool isEmpty = true;
 						for (int k = 2; k < AddOption_List_Box.Columns.Count; k++) {
-							if (Convert.ToInt32(AddOption_List_Box.Rows[category].Cells[k].Value) != 0) {
-								pass = false;
+							if (Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells[k].Value) != 0) {
+								isEmpty = false;
 								break;
 							}
 						}
 
-						if (pass == true) {
-							for (int obj = 0; obj < AddOptionManager.ADDOPTION_BMD_SIZE_S2; obj++) {
-								bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + obj] = 0;
+						if (isEmpty == true) {
+							for (int offset = 0; offset < AddOptionManager.ADDOPTION_BMD_SIZE_S2; offset++) {
+								bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + offset] = 0;
 							}
 
 							continue;
@@ -198,14 +198,14 @@ namespace telviTra.Forms {
 
 						// Option and value columns are converted through GetMaxByteValue and
 						// GetMaxWordValue before they are stored in the byte and word fields.
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 0] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Option1_Col"].Value));
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 1] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Value1_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 2, 2);
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 4] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Option2_Col"].Value));
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 5] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Value2_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 6, 2);
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 8] = 0;
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * category + 9] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 0] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Option1_Col"].Value));
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 1] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Value1_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 2, 2);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 4] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Option2_Col"].Value));
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 5] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Value2_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 6, 2);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 8] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S2 * item_Id + 9] = 0;
 					}
 				}
 
@@ -270,35 +270,35 @@ namespace telviTra.Forms {
 
 				for (int i = 0; i < ItemManager.MAX_ITEM_GROUP; i++) {
 					for (int j = 0; j < ItemManager.MAX_ITEM_INDEX_512; j++) {
-						int category = i * ItemManager.MAX_ITEM_INDEX_512 + j;
+						int item_Id = i * ItemManager.MAX_ITEM_INDEX_512 + j;
 
-						bool pass = true;
+						bool isEmpty = true;
 						for (int k = 2; k < AddOption_List_Box.Columns.Count; k++) {
-							if (Convert.ToInt32(AddOption_List_Box.Rows[category].Cells[k].Value) != 0) {
-								pass = false;
+							if (Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells[k].Value) != 0) {
+								isEmpty = false;
 								break;
 							}
 						}
 
-						if (pass == true) {
-							for (int obj = 0; obj < AddOptionManager.ADDOPTION_BMD_SIZE_S3; obj++) {
-								bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + obj] = 0;
+						if (isEmpty == true) {
+							for (int offset = 0; offset < AddOptionManager.ADDOPTION_BMD_SIZE_S3; offset++) {
+								bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + offset] = 0;
 							}
 
 							continue;
 						}
 
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 0] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Option1_Col"].Value));
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 1] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Value1_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 2, 2);
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 4] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Option2_Col"].Value));
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 5] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Value2_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 6, 2);
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 8] = 0;
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 9] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 0] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Option1_Col"].Value));
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 1] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Value1_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 2, 2);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 4] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Option2_Col"].Value));
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 5] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Value2_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 6, 2);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 8] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 9] = 0;
 						// The Season 3 saver writes Time as a word. The Season 6 saver writes it
 						// as a double word at offset 12.
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Time_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S3 * category + 10, 2);
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Time_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S3 * item_Id + 10, 2);
 					}
 				}
 
@@ -364,35 +364,35 @@ namespace telviTra.Forms {
 
 				for (int i = 0; i < ItemManager.MAX_ITEM_GROUP; i++) {
 					for (int j = 0; j < ItemManager.MAX_ITEM_INDEX_512; j++) {
-						int category = i * ItemManager.MAX_ITEM_INDEX_512 + j;
+						int item_Id = i * ItemManager.MAX_ITEM_INDEX_512 + j;
 
-						bool pass = true;
+						bool isEmpty = true;
 						for (int k = 2; k < AddOption_List_Box.Columns.Count; k++) {
-							if (Convert.ToInt32(AddOption_List_Box.Rows[category].Cells[k].Value) != 0) {
-								pass = false;
+							if (Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells[k].Value) != 0) {
+								isEmpty = false;
 								break;
 							}
 						}
 
-						if (pass == true) {
-							for (int obj = 0; obj < AddOptionManager.ADDOPTION_BMD_SIZE_S6; obj++) {
-								bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + obj] = 0;
+						if (isEmpty == true) {
+							for (int offset = 0; offset < AddOptionManager.ADDOPTION_BMD_SIZE_S6; offset++) {
+								bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + offset] = 0;
 							}
 
 							continue;
 						}
 
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 0] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Option1_Col"].Value));
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 1] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Value1_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 2, 2);
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 4] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Option2_Col"].Value));
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 5] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Value2_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 6, 2);
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 8] = 0;
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 9] = 0;
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 10] = 0;
-						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 11] = 0;
-						Array.Copy(BitConverter.GetBytes(Globals.GetMaxDwordValue(Convert.ToInt32(AddOption_List_Box.Rows[category].Cells["Time_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S6 * category + 12, 4);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 0] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Option1_Col"].Value));
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 1] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Value1_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 2, 2);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 4] = Globals.GetMaxByteValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Option2_Col"].Value));
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 5] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxWordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Value2_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 6, 2);
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 8] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 9] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 10] = 0;
+						bmdBuffer[AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 11] = 0;
+						Array.Copy(BitConverter.GetBytes(Globals.GetMaxDwordValue(Convert.ToInt32(AddOption_List_Box.Rows[item_Id].Cells["Time_Col"].Value))), 0, bmdBuffer, AddOptionManager.ADDOPTION_BMD_SIZE_S6 * item_Id + 12, 4);
 					}
 				}
 
