@@ -150,22 +150,22 @@ namespace telviTra.Forms
                 buffer = BMDFileOpen.BuxConvert(buffer, buffer.Length);
 
                 // Read row by row
-                for (int offset = 0; offset < HarmonyOptionManager.MAX_ROWS_HARMONYOPTION; offset++)
+                for (int row = 0; row < HarmonyOptionManager.MAX_ROWS_HARMONYOPTION; row++)
                 {
                     //Type parsing
-                    HarmonyOption_List_Box.Rows[offset].Cells["Type_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, offset * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 0, 4), 0);
+                    HarmonyOption_List_Box.Rows[row].Cells["Type_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, row * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 0, 4), 0);
 
                     //Name Parsing
-                    string name = System.Text.Encoding.Default.GetString(BMDFileOpen.SubArray(buffer, offset * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 4, 60)).Trim('\0').Trim(new char[1] { (char)205 }); //205 is a odd character
+                    string name = System.Text.Encoding.Default.GetString(BMDFileOpen.SubArray(buffer, row * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 4, 60)).Trim('\0').Trim(new char[1] { (char)205 }); //205 is a odd character
                     // A name made only of padding trims to empty and leaves the cell null. The txt
                     // save later skips such rows.
                     if (name != string.Empty)
                     {
-                        HarmonyOption_List_Box.Rows[offset].Cells["Name_Col"].Value = name;
+                        HarmonyOption_List_Box.Rows[row].Cells["Name_Col"].Value = name;
                     }
 
                     // Read Level Min
-                    HarmonyOption_List_Box.Rows[offset].Cells["MinLevel_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, offset * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 64, 4), 0);
+                    HarmonyOption_List_Box.Rows[row].Cells["MinLevel_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, row * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 64, 4), 0);
 
                     //Read levelTables Jewels & Zen
                     for (int i = 0; i < HarmonyOptionManager.MAXJEWELOFHARMONYOPTIONTABLE; i++)
@@ -178,9 +178,9 @@ namespace telviTra.Forms
                         int add = 4 * i;
 
                         // Read JewelLevelTable
-                        HarmonyOption_List_Box.Rows[offset].Cells["JewelLevel" + i + "_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, offset * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 68 + add, 4), 0);
+                        HarmonyOption_List_Box.Rows[row].Cells["JewelLevel" + i + "_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, row * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 68 + add, 4), 0);
                         // Read ZenLevelTable
-                        HarmonyOption_List_Box.Rows[offset].Cells["ZenLevel" + i + "_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, offset * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 124 + add, 4), 0);
+                        HarmonyOption_List_Box.Rows[row].Cells["ZenLevel" + i + "_Col"].Value = BitConverter.ToInt32(BMDFileOpen.SubArray(buffer, row * HarmonyOptionManager.HARMONYOPTION_BMD_SIZE + 124 + add, 4), 0);
                     }
                 }
             }

@@ -138,15 +138,15 @@ namespace telviTra.Forms
                 shopUIbmd.AddRange(BitConverter.GetBytes(numValues));
 
                 // Apply Checksum
-                var checkSumCharacter = shopUIbmdlist.ToArray();
+                var shopUIBuffer = shopUIbmdlist.ToArray();
                 // The file is laid out as a 4-byte count, then n * 72 record bytes, then a 4-byte
                 // checksum only when the box is checked.
-                shopUIbmd.AddRange(checkSumCharacter);
+                shopUIbmd.AddRange(shopUIBuffer);
                 if (Generate_Checksum_Box.Checked)
                 {
                     // The checksum covers only the encrypted records, not the count header. For 3
                     // rows that is 3 * 72 = 216 bytes.
-                    var checksum = BMDFileOpen.GenerateCheckSum(checkSumCharacter, numValues * ShopUIManager.MAX_SHOPUI_SIZE, 0xE2F1);
+                    var checksum = BMDFileOpen.GenerateCheckSum(shopUIBuffer, numValues * ShopUIManager.MAX_SHOPUI_SIZE, 0xE2F1);
                     shopUIbmd.AddRange(BitConverter.GetBytes(checksum));
                 }
                 File.WriteAllBytes(SaveShopUIFile.FileName, shopUIbmd.ToArray());
